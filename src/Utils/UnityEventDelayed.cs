@@ -1,9 +1,6 @@
-using Assets.Code.Events.Event;
 using com.tinylabproductions.TLPLib.Concurrent;
-using DarkTonic.MasterAudio;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.UI;
 
 namespace Assets.Code.Utils
 {

@@ -1,0 +1,6 @@
+namespace Assets.Code.GamePlugins
+{
+    public class WorldBinding
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Assets.Code.Screens
+{
+    public class PlayScreen
+    {
+    }
+}
